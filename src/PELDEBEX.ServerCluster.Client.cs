@@ -1,0 +1,2 @@
+namespace PELDEBEX.ServerCluster.Client {
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace PELDEBEX.ServerCluster.Event {
+  public class MessageEventArgs : EventArgs {
+  }
+}
